@@ -7,6 +7,46 @@ namespace RECLIBLib{
     [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(4112))]
     [System.Runtime.InteropServices.ComImport()]
     public interface _DRecLib {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        string DeviceVendorName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        string DeviceProductName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        string CopyDiscTempFile {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        string CurrBurnFileName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         /// <summary>
         /// Calls on this dispatch-only interface go through IDispatch::Invoke and are matched by
         /// the DispId on each method, not by vtable slot. Method order and names in this file do
@@ -323,5 +363,15 @@ namespace RECLIBLib{
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AboutBox();
+    }
+    
+    /// <summary>
+    ///_DRecLibEvents Interface
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("106B8B7C-BA19-4415-8F15-EEDC40CCE4F4")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(4096))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface _DRecLibEvents {
     }
 }
