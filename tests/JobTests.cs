@@ -82,7 +82,14 @@ public class JobTests : IDisposable
 	{
 		int min = 0, sec = 0;
 		Assert.Equal(1, Get<AxRecLib>(form, "axRecLib1").RecGetAudioFileInfo(path, ref min, ref sec));
-		Get<ListView>(form, "listFile").Items.Add(new ListViewItem(new string[] { path, min.ToString() }));
+		Get<ListView>(form, "listFile").Items.Add(new ListViewItem(new string[] { path, min + ":" + sec.ToString("00") }));
+	}
+
+	/// <summary>Presses the audio dialog's write button and waits for the burn it starts.</summary>
+	private static void Burn(FrmRecordAudioCD form)
+	{
+		Run(form, "btnWrite_Click");
+		Get<Thread>(form, "burnThread").Join();
 	}
 
 	/// <summary>Presses a main-window button and closes the dialog it opens as soon as it shows.</summary>
@@ -185,8 +192,11 @@ public class JobTests : IDisposable
 			form.Show();
 			Get<ListView>(form, "listFile").Items[1].Selected = true;
 			Run(form, "btnDeletefile_Click");
-			Run(form, "BurningThread");
+			Run(form, "btnWrite_Click");
+			Run(form, "btnClearFile_Click");
+			Get<Thread>(form, "burnThread").Join();
 		}
+		// Clearing the list while the burn runs changes nothing of what it writes.
 		Assert.Equal(new[] { "Track01.wav", "Track02.wav" }, OnDisc());
 		Assert.Equal(File.ReadAllBytes(one), File.ReadAllBytes(Path.Combine(disc, "Track01.wav")));
 		Assert.Equal(File.ReadAllBytes(three), File.ReadAllBytes(Path.Combine(disc, "Track02.wav")));
@@ -202,12 +212,12 @@ public class JobTests : IDisposable
 			AddTrack(form, Wav("one.wav", 1, 440));
 			File.WriteAllText(Path.Combine(disc, "old"), "old");
 			Assert.False(Interface.JudgeDisc(ref ax));
-			Run(form, "BurningThread");
+			Burn(form);
 			Assert.Equal(new[] { "old" }, OnDisc());
 
 			Directory.Delete(disc, true);
 			Assert.False(Interface.JudgeDisc(ref ax));
-			Run(form, "BurningThread");
+			Burn(form);
 			Assert.False(Directory.Exists(disc));
 		}
 	}

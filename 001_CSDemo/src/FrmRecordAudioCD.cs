@@ -22,6 +22,8 @@ namespace CSDemo
 		private System.Windows.Forms.ColumnHeader columnHeader1;
 		private System.Windows.Forms.ColumnHeader columnHeader3;
 		private AxRecLib axRecLib1;
+		private Thread burnThread;	//正在刻录的线程
+		private string[] fileNames;	//刻录时列表中的文件，在界面线程中取得
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
@@ -207,8 +209,8 @@ namespace CSDemo
 			}
 			ListViewItem newItem = new ListViewItem();
 			newItem.Text = file.FileName;
-			// Only the minute count is shown; the seconds are dropped.
-			newItem.SubItems.Add(iMin.ToString());
+			// The length is shown as minutes:seconds.
+			newItem.SubItems.Add(iMin.ToString() + ":" + iSec.ToString("00"));
 			listFile.Items.Add(newItem);	//添加list
 			
 		}
@@ -264,12 +266,24 @@ namespace CSDemo
 			{
 				return ;
 			}
+			// A second click while a burn is still running starts no second burn on the same control.
+			if (burnThread != null && burnThread.IsAlive)
+			{
+				return ;
+			}
+			// The paths are read here on the UI thread; the burn thread uses only this copy.
+			fileNames = new string[listFile.Items.Count];
+			for (int i = 0; i < fileNames.Length; i++)
+			{
+				fileNames[i] = listFile.Items[i].Text;
+			}
 			
 			// The burn runs off the UI thread so Stop can still be clicked. As a background thread
 			// it does not keep the process alive.
 			Thread t = new Thread(new ThreadStart(BurningThread));
 			t.IsBackground = true;
 			t.Start();
+			burnThread = t;
 		}
 
 		private void BurningThread()
@@ -287,11 +301,16 @@ namespace CSDemo
 
 			//得到文件得路径，保存到aEncode缓冲区
 			string fileName;
-			for(i = 0;i < listFile.Items.Count; i++)
+			for(i = 0;i < fileNames.Length; i++)
 			{
-				fileName = listFile.Items[i].Text;
+				fileName = fileNames[i];
 				// Path i is copied in the default ANSI code page at offset 260 * i, so the third
-				// track starts at byte 520. The buffer has slots for 99 tracks.
+				// track starts at byte 520. The buffer has slots for 99 tracks, each a path of at most
+				// 259 bytes and its terminator; a longer list or path is not burned.
+				if (i >= 99 || System.Text.Encoding.Default.GetByteCount(fileName) > 259)
+				{
+					return;
+				}
 				System.Text.Encoding.Default.GetBytes(fileName,0,fileName.Length,aEncode,260 * i);
 			}
 
@@ -307,7 +326,7 @@ namespace CSDemo
 			string wavList;	//ListBox中的所有文件
 			// Takes 260 bytes per listed track, zero padding included, so the paths reach the
 			// control separated by NUL characters. Three tracks give a 780-byte string.
-			wavList = System.Text.Encoding.Default.GetString(aEncode,0,260 * listFile.Items.Count);
+			wavList = System.Text.Encoding.Default.GetString(aEncode,0,260 * fileNames.Length);
 			
 			iStatus = axRecLib1.RecWriteAudioCD(false,wavList);
 			

@@ -23,6 +23,7 @@ namespace CSDemo
 		private System.Windows.Forms.Button btnWriteDataCD;
 		private System.Windows.Forms.Button btnStopWrite;
 		private AxRecLib axRecLib1;
+		private Thread burnThread;	//正在刻录的线程
 
         [System.Runtime.InteropServices.DllImport("kernel32", EntryPoint = "DeleteFile")]
         public static extern uint DeleteFile(string name);
@@ -363,11 +364,17 @@ namespace CSDemo
 			{
 				return; 
 			}
+			// A second click while a burn is still running starts no second burn on the same control.
+			if (burnThread != null && burnThread.IsAlive)
+			{
+				return;
+			}
 			// The window stays responsive so Stop can be pressed, and the background thread does
 			// not hold the process open.
 			Thread t = new Thread(new ThreadStart(BurningThread));
 			t.IsBackground = true;
 			t.Start();
+			burnThread = t;
 		}
 
 		private void BurningThread()
