@@ -202,7 +202,7 @@ namespace CSDemo
 			int iStatus = 0;//获取SDK音频文件信息
 
 			// Only status 1 counts as success. On any other value the track is not listed.
-			iStatus = (int)axRecLib1.RecGetAudioFileInfo(sName,ref iMin,ref iSec);
+			iStatus = axRecLib1.RecGetAudioFileInfo(sName,ref iMin,ref iSec);
 			if (iStatus != 1)//非成功状态
 			{
 				return ;
@@ -280,10 +280,9 @@ namespace CSDemo
 			
 			// The burn runs off the UI thread so Stop can still be clicked. As a background thread
 			// it does not keep the process alive.
-			Thread t = new Thread(new ThreadStart(BurningThread));
-			t.IsBackground = true;
-			t.Start();
-			burnThread = t;
+			burnThread = new Thread(new ThreadStart(BurningThread));
+			burnThread.IsBackground = true;
+			burnThread.Start();
 		}
 
 		private void BurningThread()

@@ -371,10 +371,9 @@ namespace CSDemo
 			}
 			// The window stays responsive so Stop can be pressed, and the background thread does
 			// not hold the process open.
-			Thread t = new Thread(new ThreadStart(BurningThread));
-			t.IsBackground = true;
-			t.Start();
-			burnThread = t;
+			burnThread = new Thread(new ThreadStart(BurningThread));
+			burnThread.IsBackground = true;
+			burnThread.Start();
 		}
 
 		private void BurningThread()

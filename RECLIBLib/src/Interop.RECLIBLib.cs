@@ -4,7 +4,7 @@ namespace RECLIBLib{
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("CF4382A7-E794-49ED-9B0F-3C10FEEFF6A9")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(4112))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface _DRecLib {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -370,7 +370,7 @@ namespace RECLIBLib{
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("106B8B7C-BA19-4415-8F15-EEDC40CCE4F4")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface _DRecLibEvents {
     }
