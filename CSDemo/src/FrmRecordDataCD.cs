@@ -256,9 +256,9 @@ namespace CSDemo
 		//*******************************
 		private void btnAddfolder_Click(object sender, System.EventArgs e)
 		{
-			SelectFolder selcetfolder = new SelectFolder();
+			SelectFolder selectFolder = new SelectFolder();
 			
-			if (selcetfolder.ShowDlg() == DialogResult.Cancel)
+			if (selectFolder.ShowDlg() == DialogResult.Cancel)
 			{
 				return;
 			}
@@ -268,7 +268,7 @@ namespace CSDemo
 			int iStatus = 0;	//SDK调用的返回值
 			
 			// Folders go under the disc root, the same as single files.
-			iStatus = axRecLib1.RecAddFiles(selcetfolder.GetPath(), "\\",false);
+			iStatus = axRecLib1.RecAddFiles(selectFolder.GetPath(), "\\",false);
 			
 			if (iStatus != 1)
 			{
@@ -277,7 +277,7 @@ namespace CSDemo
 
 			//在返回文件夹中，保存在光盘根目录下
 			ListViewItem newItem = new ListViewItem();
-			newItem.Text = selcetfolder.GetPath();		//文件夹
+			newItem.Text = selectFolder.GetPath();		//文件夹
 
 			newItem.SubItems.Add("\\");				
 			newItem.SubItems.Add("T");						
