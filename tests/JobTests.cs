@@ -8,7 +8,7 @@ using AxRECLIBLib;
 using CSDemo;
 using Xunit;
 
-/// <summary>One test a job of shared/JOBS.md, through the forms as the program joins them.</summary>
+/// <summary>One test for each thing the program does, through the forms as the program joins them.</summary>
 public class JobTests : IDisposable
 {
 	private readonly string root = Path.Combine(Path.GetTempPath(), "csdemo-" + Guid.NewGuid().ToString("N"));
